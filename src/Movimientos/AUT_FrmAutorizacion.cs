@@ -3,13 +3,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using ModeloDeDatos.PXM;
 using Utilidad_Vo;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinCalcManager;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace MdlAutorizaciones.Movimientos
