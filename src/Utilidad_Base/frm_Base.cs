@@ -84,9 +84,10 @@ namespace Utilidad_Base
         }
 
         /// <summary>
-        /// Nuevo, Modificar and Limpiar open the editable controls for editing and leave only
-        /// Guardar and Limpiar enabled; Consultar locks them and enables everything but Guardar,
-        /// Imprimir and Indice; Deshabilitar locks them and leaves only Nuevo and Buscar enabled.
+        /// Nuevo, Modificar and Limpiar open the editable controls for editing, with Nuevo,
+        /// Modificar and Eliminar disabled; Consultar locks them and enables every button but
+        /// Guardar; Deshabilitar locks them and leaves only Nuevo and Buscar enabled. Buscar,
+        /// Imprimir and Indice stay enabled as in the screens' own calls.
         /// </summary>
         public virtual void AccionesBloqueo(Control.ControlCollection controles, AccionEnum accion)
         {
@@ -96,11 +97,11 @@ namespace Utilidad_Base
                 case AccionEnum.Modificar:
                 case AccionEnum.Limpiar:
                     Editables(controles, c => c.Enabled = true);
-                    BloquearBotones(false, false, false, true, true, false, false, false);
+                    BloquearBotones(true, false, false, true, true, true, true, false);
                     break;
                 case AccionEnum.Consultar:
                     Editables(controles, c => c.Enabled = false);
-                    BloquearBotones(true, true, true, true, false, false, false, true);
+                    BloquearBotones(true, true, true, true, false, true, true, true);
                     break;
                 case AccionEnum.Deshabilitar:
                     Editables(controles, c => c.Enabled = false);
