@@ -347,7 +347,15 @@ namespace MdlAutorizaciones.Dialogos
             _dtRamosNiveles.Rows.Clear();
             _dtRamosDocumentos.Columns.Clear();
             _dtRamosDocumentos.Rows.Clear();
-            uwgFlujo.DataSource = null;
+            // The flow grid starts each reset with its empty table, which Add, Up, Down and Delete
+            // work on; Orden is int because they read it with Field<int>.
+            var dtFlujo = new DataTable();
+            dtFlujo.Columns.Add("Orden", typeof(int));
+            dtFlujo.Columns.Add("Id", typeof(int));
+            dtFlujo.Columns.Add("Titulo", typeof(string));
+            dtFlujo.Columns.Add("IdRamo", typeof(int));
+            dtFlujo.Columns.Add("IdDoc", typeof(int));
+            uwgFlujo.DataSource = dtFlujo;
             FormatoTablas();
             CargarNiveles();
         }

@@ -122,10 +122,11 @@ namespace MdlAutorizaciones.Dialogos
         }
         private void CargaRamosPorNivel()
         {
-            var ds = _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_C", _acceso.Empresa, _acceso.Metodo, _idProceso);
-            // A result with no tables leaves both grids empty. When tables exist, the code reads
-            // four of them by position: approvals per line, level columns, lines by document, and
-            // document columns.
+            var ds = _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_NIVELES_C", _acceso.Empresa, _acceso.Metodo, _idProceso);
+            // This screen's own procedure: SOL_SEGURO_AUTORIZACION_RAMOS_C gives the chain screen
+            // another shape. A result with no tables leaves both grids empty. When tables exist, the
+            // code reads four of them by position: approvals per line, level columns, lines by
+            // document, and document columns.
             if (ds.Tables.Count <= 0) return;
             var dtAprobacionRamos = ds.Tables[0];
             var dtColumnasRamosAprobacion = ds.Tables[1];

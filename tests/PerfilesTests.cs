@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraGrid;
+using Infragistics.Win.UltraWinEditors;
+using MdlAutorizaciones.Parametros;
+using Xunit;
+
+namespace Tests
+{
+    public class PerfilesTests
+    {
+        // J2: a profile inserted from the screen, then picked in the list and modified; the
+        // insert audit columns stay.
+        [Fact]
+        public void InsertarYModificarPerfil()
+        {
+            using (var usuario = new Usuario())
+            {
+                var forma = usuario.Abrir<AUT_FrmPerfiles>("Perfiles");
+                var nombre = Usuario.Control<UltraTextEditor>(forma, "txtNombre");
+                nombre.Text = "SUPERVISOR";
+                Usuario.Clic(forma, "Guardar");
+
+                var perfil = Bd.Tabla("SELECT * FROM SOL_AUTORIZACION_PERFILES").Rows.Cast<DataRow>().Single();
+                Assert.Equal("SUPERVISOR", perfil["descripcion"]);
+                Assert.Equal(true, perfil["estado"]);
+                Assert.Equal("ADMIN", perfil["USER_INSERTA"]);
+
+                Usuario.ClicFila(Usuario.Control<GridControl>(forma, "gcPerfil"), 0);
+                Assert.Equal(perfil["id"].ToString(), Usuario.Control<UltraTextEditor>(forma, "txtId").Text);
+                nombre.Text = "GERENTE";
+                Usuario.Clic(forma, "Modificar");
+
+                var modificado = Bd.Tabla("SELECT * FROM SOL_AUTORIZACION_PERFILES").Rows.Cast<DataRow>().Single();
+                Assert.Equal(perfil["id"], modificado["id"]);
+                Assert.Equal("GERENTE", modificado["descripcion"]);
+                Assert.Equal(perfil["DATE_INSERTA"], modificado["DATE_INSERTA"]);
+                Assert.Equal("ADMIN", modificado["USER_MODIFICA"]);
+                Assert.Equal(new[] { "Datos Guardados con Éxito", "Datos Guardados con Éxito" }, usuario.Mensajes);
+            }
+        }
+
+        // J2: saving with an empty name warns and stores nothing.
+        [Fact]
+        public void GuardarSinNombreNoGuarda()
+        {
+            using (var usuario = new Usuario())
+            {
+                var forma = usuario.Abrir<AUT_FrmPerfiles>("Perfiles");
+                Usuario.Clic(forma, "Guardar");
+
+                Assert.Equal(new[] { "Ingrese una descripción" }, usuario.Mensajes);
+                Assert.Equal(0, Bd.Tabla("SELECT * FROM SOL_AUTORIZACION_PERFILES").Rows.Count);
+            }
+        }
+    }
+}
