@@ -862,24 +862,21 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnHandleCreated(EventArgs e)
         {
-            _grid.Quiet++;
-            try
-            {
-                base.OnHandleCreated(e);
-            }
-            finally
-            {
-                _grid.Quiet--;
-            }
-            _grid.ShowActive(this);
+            Quietly(() => base.OnHandleCreated(e));
         }
 
         protected override void OnBindingContextChanged(EventArgs e)
         {
+            Quietly(() => base.OnBindingContextChanged(e));
+        }
+
+        // Mono picks a current cell by itself here; the grid ignores it and shows its own active row.
+        private void Quietly(Action action)
+        {
             _grid.Quiet++;
             try
             {
-                base.OnBindingContextChanged(e);
+                action();
             }
             finally
             {
