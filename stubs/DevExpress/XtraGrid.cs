@@ -136,11 +136,8 @@ namespace DevExpress.XtraGrid
 
     public sealed class ViewCollection
     {
-        private readonly List<BaseView> _views = new List<BaseView>();
-
         public void AddRange(BaseView[] views)
         {
-            _views.AddRange(views);
         }
     }
 }

@@ -91,10 +91,9 @@ namespace Infragistics.Win.UltraWinEditors
             get { return _choices.Text; }
         }
 
-        /// <summary>The chosen item's position; -1 chooses none.</summary>
+        /// <summary>Chooses the item at a position; -1 chooses none.</summary>
         public int SelectedIndex
         {
-            get { return _choices.Index; }
             set { _choices.Choose(value); }
         }
 

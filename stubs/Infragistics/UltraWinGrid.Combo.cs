@@ -105,11 +105,6 @@ namespace Infragistics.Win
             get { return _items; }
         }
 
-        internal int Index
-        {
-            get { return _index; }
-        }
-
         internal object Value
         {
             get

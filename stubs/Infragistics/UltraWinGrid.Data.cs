@@ -1,20 +1,18 @@
 // Stand-in for the data side of Infragistics UltraWinGrid (what UltraGrid, UltraCombo and
 // UltraComboEditor read from a DataSource): plain ADO.NET and TypeDescriptor, internal only.
-// A source is a DataTable, a DataView, a list of objects or an UltraDataSource.
+// A source is a DataTable, a DataView or an UltraDataSource.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    /// <summary>One field of the items of a source: a DataColumn of a DataRow or a property of an object.</summary>
+    /// <summary>One field of the items of a source: a DataColumn of a DataRow, or a field an UltraDataSource declares.</summary>
     internal abstract class DataField
     {
         internal string Name;
@@ -47,28 +45,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void Set(object item, object value)
         {
             ((DataRow)item)[_column] = value == null || value is DBNull ? DBNull.Value : Values.ConvertTo(value, Type);
-        }
-    }
-
-    internal sealed class PropertyField : DataField
-    {
-        private readonly PropertyDescriptor _property;
-
-        internal PropertyField(PropertyDescriptor property)
-        {
-            _property = property;
-            Name = property.Name;
-            Type = property.PropertyType;
-        }
-
-        internal override object Get(object item)
-        {
-            return _property.GetValue(item);
-        }
-
-        internal override void Set(object item, object value)
-        {
-            _property.SetValue(item, Values.ConvertTo(value is DBNull ? null : value, Type));
         }
     }
 
@@ -137,18 +113,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return shape;
             }
 
-            var list = source as IList;
-            if (list != null)
-            {
-                shape.Key = ListBindingHelper.GetListName(list, null);
-                shape.Notifier = list as IBindingList;
-                foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(list))
-                    shape.Fields.Add(new PropertyField(property));
-                shape._items = () => list.Cast<object>().ToList();
-                return shape;
-            }
-
-            throw new NotSupportedException("This stand-in binds a DataTable, a DataView, a list of objects or an UltraDataSource, not "
+            throw new NotSupportedException("This stand-in binds a DataTable, a DataView or an UltraDataSource, not "
                                             + source.GetType().FullName + ".");
         }
 
@@ -181,7 +146,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>Compares keys by reference, so each DataRow or object keeps its own grid row.</summary>
+    /// <summary>Compares keys by reference, so each DataRow keeps its own grid row.</summary>
     internal sealed class SameObject : IEqualityComparer<object>
     {
         internal static readonly SameObject Instance = new SameObject();

@@ -1,6 +1,6 @@
 // Stand-in for Infragistics UltraWinGrid (UltraGrid, bands, columns, rows, cells): plain WinForms,
 // only the members that src/ uses. The grid binds its DataSource at once, reads and writes the bound
-// DataRows or objects, keeps the values of unbound columns per row, raises InitializeLayout,
+// DataRows, keeps the values of unbound columns per row, raises InitializeLayout,
 // InitializeRow, CellChange, BeforeCellUpdate and AfterCellUpdate (never an event again from inside
 // its own handler), and shows band 0 in a DataGridView named "band0" with, below it, the active
 // row's child rows in a DataGridView named "band1".
@@ -84,7 +84,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>A row of a band: a DataRow or object of the source, plus the values of the unbound columns.</summary>
+    /// <summary>A row of a band: a DataRow of the source, plus the values of the unbound columns.</summary>
     public class UltraGridRow
     {
         private readonly Dictionary<UltraGridColumn, UltraGridCell> _cells = new Dictionary<UltraGridColumn, UltraGridCell>();

@@ -93,7 +93,7 @@ namespace Infragistics.Win.UltraWinGrid
             var shape = DataShape.From(source);
             var band0 = AddBand(shape.Key, null, shape.Fields);
             if (shape.Table != null)
-                AddChildBands(band0, shape.Table, new List<DataTable> { shape.Table });
+                AddChildBands(band0, shape.Table);
             foreach (var band in Bands.List)
                 ApplySerialized(band);
             return shape;
@@ -101,7 +101,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private UltraGridBand AddBand(string key, UltraGridBand parent, IEnumerable<DataField> fields)
         {
-            var band = new UltraGridBand(key, parent == null ? -1 : parent.Index) { Layout = this, ParentBand = parent, Index = Bands.List.Count };
+            var band = new UltraGridBand(key, parent == null ? -1 : parent.Index) { Layout = this, Index = Bands.List.Count };
             foreach (var field in fields)
                 band.Columns.Add(new UltraGridColumn(field.Name) { Field = field }, true);
             Bands.List.Add(band);
@@ -109,15 +109,10 @@ namespace Infragistics.Win.UltraWinGrid
             return band;
         }
 
-        private void AddChildBands(UltraGridBand parent, DataTable table, List<DataTable> path)
+        private void AddChildBands(UltraGridBand parent, DataTable table)
         {
             foreach (DataRelation relation in table.ChildRelations)
-            {
-                if (path.Contains(relation.ChildTable)) continue;
-                var band = AddBand(relation.RelationName, parent, DataShape.Columns(relation.ChildTable));
-                band.Relation = relation;
-                AddChildBands(band, relation.ChildTable, new List<DataTable>(path) { relation.ChildTable });
-            }
+                AddBand(relation.RelationName, parent, DataShape.Columns(relation.ChildTable)).Relation = relation;
         }
 
         private void ApplySerialized(UltraGridBand band)
@@ -231,7 +226,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal int ParentIndex;
         internal int Index;
-        internal UltraGridBand ParentBand;
         internal DataRelation Relation;
         internal readonly List<UltraGridBand> ChildBandList = new List<UltraGridBand>();
 
