@@ -102,7 +102,7 @@ namespace Tests
 
         public static void Clic(Form forma, string boton)
         {
-            var barra = (ToolStrip)forma.Controls["barra"];
+            var barra = Control<ToolStrip>(forma, "barra");
             var item = barra.Items["btn" + boton];
             Assert.True(item.Enabled, boton + " is disabled");
             item.PerformClick();

@@ -12,7 +12,7 @@ namespace Tests
     {
         private static string[] Habilitados(Form forma)
         {
-            return ((ToolStrip)forma.Controls["barra"]).Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text).ToArray();
+            return Usuario.Control<ToolStrip>(forma, "barra").Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text).ToArray();
         }
 
         // The buttons and editable controls that each lock state leaves enabled, on a screen

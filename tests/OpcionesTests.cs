@@ -73,7 +73,7 @@ namespace Tests
             using (var usuario = new Usuario())
             {
                 var forma = usuario.Abrir<AUT_Opciones>("Opciones");
-                Assert.False(((ToolStrip)forma.Controls["barra"]).Items["btnEliminar"].Enabled);
+                Assert.False(Usuario.Control<ToolStrip>(forma, "barra").Items["btnEliminar"].Enabled);
 
                 forma.metEliminarFormaBase();
 

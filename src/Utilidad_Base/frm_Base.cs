@@ -47,6 +47,8 @@ namespace Utilidad_Base
             btnBuscar.Click += (s, e) => { AccionVar = AccionEnum.BUS; metBuscarFormaBase(); };
             btnGuardar.Click += (s, e) => metGuardarFormaBase();
             btnEliminar.Click += (s, e) => metEliminarFormaBase();
+            // The bar sits in the bottom dock area, which is as tall as the bar whatever size the screen's Designer gave it.
+            Load += (s, e) => _frm_Base_Toolbars_Dock_Area_Bottom.Height = barra.Height;
         }
 
         /// <summary>
@@ -177,7 +179,7 @@ namespace Utilidad_Base
             frm_Base_Fill_Panel = new Panel { Name = "frm_Base_Fill_Panel", Dock = DockStyle.Fill };
             progressBar = new ProgressBarControl { Name = "progressBar", Visible = false };
             progressPanel1 = new ProgressPanel { Name = "progressPanel1", Visible = false };
-            barra = new ToolStrip { Name = "barra", Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
+            barra = new ToolStrip { Name = "barra", Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
             btnBuscar = Boton("Buscar");
             btnModificar = Boton("Modificar");
             btnNuevo = Boton("Nuevo");
@@ -192,8 +194,8 @@ namespace Utilidad_Base
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Left);
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Right);
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Top);
+            _frm_Base_Toolbars_Dock_Area_Bottom.Controls.Add(barra);
             Controls.Add(_frm_Base_Toolbars_Dock_Area_Bottom);
-            Controls.Add(barra);
             Controls.Add(stb_mensages);
             Name = "frm_Base";
         }

@@ -9,6 +9,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -554,6 +555,7 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (var column in columns)
                     view.Columns.Add(MakeColumn(band, column));
                 if (columns.Count == 0) return;
+                view.FitHeaders();
                 foreach (var row in rows)
                 {
                     var index = view.Rows.Add(columns.Select(c => Display(c, ValueOf(row.Cell(c)))).ToArray());
@@ -580,7 +582,7 @@ namespace Infragistics.Win.UltraWinGrid
                 shown = new DataGridViewTextBoxColumn();
             var group = band.GroupOf(column);
             shown.Name = column.Key;
-            shown.HeaderText = group == null ? column.Header.Caption : group.Key + " - " + column.Header.Caption;
+            shown.HeaderText = group == null ? column.Header.Caption : group.Key + Environment.NewLine + column.Header.Caption;
             shown.Tag = column;
             shown.SortMode = DataGridViewColumnSortMode.NotSortable;
             shown.ReadOnly = !band.Editable(column);
@@ -852,12 +854,29 @@ namespace Infragistics.Win.UltraWinGrid
             AllowUserToDeleteRows = false;
             AllowUserToOrderColumns = false;
             MultiSelect = false;
+            // A header in a group shows the group on one line and the caption under it, wrapped in full.
+            ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             CurrentCellChanged += (s, e) => _grid.OnCurrentCellChanged(this);
             CellBeginEdit += (s, e) => _grid.OnCellBeginEdit(this, e);
             CellValueChanged += (s, e) => _grid.OnCellValueChanged(this, e);
             CellEndEdit += (s, e) => _grid.OnCellEndEdit(this, e);
             CellDoubleClick += (s, e) => _grid.OnCellDoubleClick(this, e);
+            // Mono leaves the current cell where it was when a row selector is clicked; it moves to that row.
+            MouseDown += (s, e) =>
+            {
+                var hit = HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader) CurrentCell = Rows[hit.RowIndex].Cells[0];
+            };
             DataError += (s, e) => e.ThrowException = false;
+        }
+
+        /// <summary>Makes the header row as tall as its tallest header; Mono does not size it by itself.</summary>
+        internal void FitHeaders()
+        {
+            var font = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            var height = Columns.Cast<DataGridViewColumn>()
+                .Max(c => TextRenderer.MeasureText(c.HeaderText, font, new Size(c.Width - 6, 0), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding).Height);
+            ColumnHeadersHeight = Math.Max(height + 8, 23);
         }
 
         protected override void OnHandleCreated(EventArgs e)

@@ -59,8 +59,9 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (page == null) continue;
                 if (page.Parent != this) Controls.Add(page);
                 page.Dock = DockStyle.Fill;
+                // Visible reads false until the form is shown, so the chosen page is brought in front by its index.
                 page.Visible = i == _strip.SelectedIndex;
-                if (page.Visible) page.BringToFront();
+                if (i == _strip.SelectedIndex) page.BringToFront();
             }
         }
     }
