@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Infragistics.Win.UltraWinEditors;
 using MdlAutorizaciones.Parametros;
@@ -38,6 +39,27 @@ namespace Tests
                 Assert.Equal(perfil["DATE_INSERTA"], modificado["DATE_INSERTA"]);
                 Assert.Equal("ADMIN", modificado["USER_MODIFICA"]);
                 Assert.Equal(new[] { "Datos Guardados con Éxito", "Datos Guardados con Éxito" }, usuario.Mensajes);
+            }
+        }
+
+        // J2: a stored profile with no state is picked as inactive and can be modified.
+        [Fact]
+        public void PerfilSinEstadoSeModifica()
+        {
+            using (var usuario = new Usuario())
+            {
+                var id = Bd.Ejecutar("INSERT INTO SOL_AUTORIZACION_PERFILES (descripcion, estado) VALUES (@p0, NULL)", "SUPERVISOR");
+                var forma = usuario.Abrir<AUT_FrmPerfiles>("Perfiles");
+
+                Usuario.ClicFila(Usuario.Control<GridControl>(forma, "gcPerfil"), 0);
+                Assert.False(Usuario.Control<CheckEdit>(forma, "ckbEstado").Checked);
+                Usuario.Control<UltraTextEditor>(forma, "txtNombre").Text = "GERENTE";
+                Usuario.Clic(forma, "Modificar");
+
+                var perfil = Bd.Tabla("SELECT * FROM SOL_AUTORIZACION_PERFILES").Rows.Cast<DataRow>().Single();
+                Assert.Equal(id, perfil["id"]);
+                Assert.Equal("GERENTE", perfil["descripcion"]);
+                Assert.Equal(false, perfil["estado"]);
             }
         }
 

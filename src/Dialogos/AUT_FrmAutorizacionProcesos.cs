@@ -335,11 +335,13 @@ namespace MdlAutorizaciones.Dialogos
         #region Metodos Publicos
 
         /// <summary>
-        /// Starts a fresh entry. It creates a new context so earlier queries are not served from
-        /// cached entities. It also empties the flow grid and rebuilds the helper tables.
+        /// Starts a fresh entry. It disposes the old context and creates a new one so earlier
+        /// queries are not served from cached entities. It also empties the flow grid and rebuilds
+        /// the helper tables.
         /// </summary>
         public override void metNuevoFormaBase()
         {
+            _context.Dispose();
             _context = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
             // Columns are cleared before FormatoTablas adds them again. Adding an existing column
             // name to a DataTable throws.
@@ -425,6 +427,7 @@ namespace MdlAutorizaciones.Dialogos
             {
                 components.Dispose();
             }
+            if (disposing) _context.Dispose();
             base.Dispose(disposing);
         }
 

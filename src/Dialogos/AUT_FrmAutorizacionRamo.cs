@@ -168,7 +168,7 @@ namespace MdlAutorizaciones.Dialogos
             uwgRamosNiveles.DataSource = _dtRamosNiveles;
             uwgRamosNiveles.DataBind();
             uwgRamosDocumentos.DataSource = _dtRamosDocumentos;
-            uwgRamosNiveles.DataBind();
+            uwgRamosDocumentos.DataBind();
             FormatoGridRamosNivel(dtColumnasRamosAprobacion);
             FormatoGridRamosDocumentos(dtColumnasDocumentos);
         }

@@ -124,7 +124,9 @@ namespace MdlAutorizaciones.Movimientos
         private void ultraGrid1_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             // A new calc manager is created each time the layout is initialized, which happens
-            // again on every rebind from Consultar.
+            // again on every rebind from Consultar; the previous one is disposed first.
+            if (e.Layout.Grid.CalcManager != null)
+                e.Layout.Grid.CalcManager.Dispose();
             var calcManager = new UltraCalcManager(Container);
             e.Layout.Grid.CalcManager = calcManager;
 

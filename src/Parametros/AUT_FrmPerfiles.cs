@@ -56,8 +56,8 @@ namespace MdlAutorizaciones.Parametros
             if (perfil == null) return;
             txtId.Text = perfil.id.ToString();
             txtNombre.Text = perfil.descripcion;
-            // estado is nullable; .Value throws if the stored row has no state.
-            ckbEstado.Checked = perfil.estado.Value;
+            // estado is nullable; a stored row with no state shows as inactive.
+            ckbEstado.Checked = perfil.estado.GetValueOrDefault();
             _perfil = perfil;
             BloquearBotones(true,true,false,true,false,true,true,true);
         }

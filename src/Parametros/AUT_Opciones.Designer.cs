@@ -10,6 +10,7 @@ namespace MdlAutorizaciones.Parametros
             {
                 components.Dispose();
             }
+            if (disposing) _context.Dispose();
             base.Dispose(disposing);
         }
 

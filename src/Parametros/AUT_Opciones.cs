@@ -34,6 +34,7 @@ namespace MdlAutorizaciones.Parametros
         {
             // Controls stay disabled until New or a search result enables them.
             AccionesBloqueo(Controls, AccionEnum.Deshabilitar);
+            _context.Dispose();
             _context = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
             CargarModulos();
         }
@@ -108,9 +109,9 @@ namespace MdlAutorizaciones.Parametros
             // This assumes the search returned at least one row. Rows[0] throws on an empty table.
             var fila = ds.Tables[0].Rows[0];
             txtCodigo.Text = fila["CODIGO"].ToString();
-            // The combo's value member is the long module id. Here it is given as text taken from
-            // the search row.
-            cmbModulo.Value = fila["segur_modulo"].ToString();
+            // The combo's value member is the long module id, so the search row's value is given
+            // as a long.
+            cmbModulo.Value = Convert.ToInt64(fila["segur_modulo"]);
             txtOpcion.Text = fila["OPCION"].ToString();
             // The active flag is rebuilt from the display text, so only the exact text "ACTIVO"
             // checks the box.
@@ -126,7 +127,8 @@ namespace MdlAutorizaciones.Parametros
         public override void metNuevoFormaBase()
         {
             // A new context drops the entities tracked during the previous edit before a new
-            // record is started.
+            // record is started; the old one is disposed.
+            _context.Dispose();
             _context = new scEntities(VariablesGlobales.BaseEntities + VariablesGlobales.ModoConexion);
             _opcion = new SOL_AUTORIZACION_OPCIONES();
             LimpiarControlesEditables(Controls, false);

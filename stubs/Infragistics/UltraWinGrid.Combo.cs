@@ -50,7 +50,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The chosen row's value; setting it chooses the row whose value reads the same as text, null chooses none.</summary>
+        /// <summary>The chosen row's value; setting it chooses the row whose value equals it (a value of another type matches none), null chooses none.</summary>
         public object Value
         {
             get { return _choices.Value; }
@@ -141,8 +141,7 @@ namespace Infragistics.Win
 
         internal void ChooseValue(object value)
         {
-            var text = Values.Text(value);
-            Choose(value == null || value is DBNull ? -1 : _items.FindIndex(i => Values.Text(i.DataValue) == text));
+            Choose(value == null || value is DBNull ? -1 : _items.FindIndex(i => Equals(i.DataValue, value)));
         }
 
         /// <summary>Chooses the item at a position (-1 for none); ValueChanged follows when the choice changed.</summary>
