@@ -75,7 +75,7 @@ namespace MdlAutorizaciones.Dialogos
         /// The modules are loaded before metNuevoFormaBase runs, so the reset leaves the module
         /// list in place.
         /// </summary>
-        private void AUT_FrmAutorizacionRamo_Load(object sender, EventArgs e)
+        private void AUT_FrmAutorizacionProcesos_Load(object sender, EventArgs e)
         {
             CargarModulos();
             CargarNiveles();
@@ -863,7 +863,7 @@ namespace MdlAutorizaciones.Dialogos
             this.ClientSize = new System.Drawing.Size(461, 379);
             this.Name = "AUT_FrmAutorizacionProcesos";
             this.Text = "AUT_FrmAutorizacionRamo";
-            this.Load += new System.EventHandler(this.AUT_FrmAutorizacionRamo_Load);
+            this.Load += new System.EventHandler(this.AUT_FrmAutorizacionProcesos_Load);
             ((System.ComponentModel.ISupportInitialize)(this.utbm_menu)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stb_mensages)).EndInit();
             this.frm_Base_Fill_Panel.ResumeLayout(false);

@@ -713,7 +713,7 @@ namespace MdlAutorizaciones.Dialogos
             this.ClientSize = new System.Drawing.Size(465, 370);
             this.Name = "AUT_FrmAutorizacionRamoV2";
             this.Text = "AUT_FrmAutorizacionRamo";
-            this.Load += new System.EventHandler(this.AUT_FrmAutorizacionRamo_Load);
+            this.Load += new System.EventHandler(this.AUT_FrmAutorizacionRamoV2_Load);
             ((System.ComponentModel.ISupportInitialize)(this.utbm_menu)).EndInit();
             this.frm_Base_Fill_Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.progressBar.Properties)).EndInit();

@@ -56,7 +56,7 @@ namespace MdlAutorizaciones.Dialogos
         /// <summary>
         /// Loading fills the combos and leaves the chain grid empty.
         /// </summary>
-        private void AUT_FrmAutorizacionRamo_Load(object sender, EventArgs e)
+        private void AUT_FrmAutorizacionRamoV2_Load(object sender, EventArgs e)
         {
             metNuevoFormaBase();
         }
