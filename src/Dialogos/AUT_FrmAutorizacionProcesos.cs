@@ -374,34 +374,34 @@ namespace MdlAutorizaciones.Dialogos
                 // a message, and nothing is sent.
                 var idModulo = int.Parse(cmbModulo.Value.ToString());
                 var idOpcion = int.Parse(cmbOpciones.Value.ToString());
-                var xmlCheck = new StringBuilder();
-                xmlCheck.Append("<INSTRUCCION>");
-                xmlCheck.Append("<FILTROS>");
-                xmlCheck.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
-                xmlCheck.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
-                xmlCheck.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
-                xmlCheck.Append("<ID_RAMO>" + idModulo + "</ID_RAMO>");
-                xmlCheck.Append("<ID_DOCUMENTO>" + idOpcion + "</ID_DOCUMENTO>");
-                xmlCheck.Append("</FILTROS>");
+                var xml = new StringBuilder();
+                xml.Append("<INSTRUCCION>");
+                xml.Append("<FILTROS>");
+                xml.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
+                xml.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
+                xml.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
+                xml.Append("<ID_RAMO>" + idModulo + "</ID_RAMO>");
+                xml.Append("<ID_DOCUMENTO>" + idOpcion + "</ID_DOCUMENTO>");
+                xml.Append("</FILTROS>");
                 // Each row is written with its own stored module, option and Orden. These come
                 // from the values captured at the time it was added, not from the current
                 // selections.
                 foreach (UltraGridRow row in uwgFlujo.Rows)
                 {
-                    xmlCheck.Append("<EXCLUSIONES>");
-                    xmlCheck.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
-                    xmlCheck.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
-                    xmlCheck.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
-                    xmlCheck.Append("<ID_RAMO>" + row.Cells["IdRamo"].Value + "</ID_RAMO>");
-                    xmlCheck.Append("<ID_DOCUMENTO>" + row.Cells["IdDoc"].Value + "</ID_DOCUMENTO>");
-                    xmlCheck.Append("<ID_PERFIL>" + row.Cells["Id"].Value + "</ID_PERFIL>");
-                    xmlCheck.Append("<ID_ORDEN>" + row.Cells["Orden"].Value + "</ID_ORDEN>");
-                    xmlCheck.Append("</EXCLUSIONES>");
+                    xml.Append("<EXCLUSIONES>");
+                    xml.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
+                    xml.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
+                    xml.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
+                    xml.Append("<ID_RAMO>" + row.Cells["IdRamo"].Value + "</ID_RAMO>");
+                    xml.Append("<ID_DOCUMENTO>" + row.Cells["IdDoc"].Value + "</ID_DOCUMENTO>");
+                    xml.Append("<ID_PERFIL>" + row.Cells["Id"].Value + "</ID_PERFIL>");
+                    xml.Append("<ID_ORDEN>" + row.Cells["Orden"].Value + "</ID_ORDEN>");
+                    xml.Append("</EXCLUSIONES>");
                 }
-                xmlCheck.Append("</INSTRUCCION>");
+                xml.Append("</INSTRUCCION>");
                 // The whole flow goes to the stored procedure as one XML document: a FILTROS block
                 // followed by one EXCLUSIONES block per grid row, in grid order.
-                _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", xmlCheck.ToString());
+                _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", xml.ToString());
                 MessageBox.Show(@"Datos Guardados con Exito", @"Mensaje del Sistema", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
                 // Resets the form after a successful save. On failure the entered flow is kept so

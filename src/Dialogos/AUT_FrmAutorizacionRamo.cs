@@ -59,7 +59,7 @@ namespace MdlAutorizaciones.Dialogos
         {
             // Each distinct id_nivel, in first-seen order, becomes one header group named "Nivel
             // n".
-            var ramoAgrupador = dtNiveles.AsEnumerable().GroupBy(d => d.Field<int>("id_nivel"), d => d.Field<int>("id_nivel")).Select(g => new { Orden = g.Key }).ToList();
+            var niveles = dtNiveles.AsEnumerable().GroupBy(d => d.Field<int>("id_nivel"), d => d.Field<int>("id_nivel")).Select(g => new { Orden = g.Key }).ToList();
             var bandaRamos = uwgRamosNiveles.DisplayLayout.Bands[0].Groups.Add("RAMOS");
             bandaRamos.Header.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
             var ramoColId = uwgRamosNiveles.DisplayLayout.Bands[0].Columns["id"];
@@ -73,13 +73,13 @@ namespace MdlAutorizaciones.Dialogos
             bandaRamos.Columns.Add(ramoColId);
             bandaRamos.Columns.Add(ramoColDescripcion);
 
-            foreach (var nivel in ramoAgrupador)
+            foreach (var nivel in niveles)
             {
                 var grupoNiveles = uwgRamosNiveles.DisplayLayout.Bands[0].Groups.Add("Nivel " + nivel.Orden);
                 grupoNiveles.Tag = nivel.Orden.ToString();
                 grupoNiveles.Header.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
-                var foreacta = dtNiveles.AsEnumerable().Where(d => d.Field<int>("id_nivel") == nivel.Orden).ToList();
-                foreach (var d in foreacta)
+                var perfilesNivel = dtNiveles.AsEnumerable().Where(d => d.Field<int>("id_nivel") == nivel.Orden).ToList();
+                foreach (var d in perfilesNivel)
                 {
                     // The grid column is looked up by the full "descripcion" value, which was also
                     // used as the DataTable column name when loading, so the two must match. The

@@ -161,23 +161,23 @@ namespace MdlAutorizaciones.Dialogos
 
         private void btnDown_Click(object sender, EventArgs e)
         {
-            var dt1 = (DataTable)uwgFlujo.DataSource;
+            var dt = (DataTable)uwgFlujo.DataSource;
             var drRow = uwgFlujo.ActiveRow;
             if (drRow == null) return;
             // The last entry has Orden equal to the row count, so it cannot move further down.
-            if (drRow.Cells["Orden"].Value.ToString() == dt1.Rows.Count.ToString()) return;
+            if (drRow.Cells["Orden"].Value.ToString() == dt.Rows.Count.ToString()) return;
             var ordenModificar = int.Parse(drRow.Cells["Orden"].Value.ToString());
-            var dr = dt1.AsEnumerable().Where(d => d.Field<int>("Orden") == ordenModificar).ToList()[0];
+            var dr = dt.AsEnumerable().Where(d => d.Field<int>("Orden") == ordenModificar).ToList()[0];
             var drSelected =
-                dt1.AsEnumerable().Where(d => d.Field<int>("Orden") == ordenModificar + 1).ToList()[0];
+                dt.AsEnumerable().Where(d => d.Field<int>("Orden") == ordenModificar + 1).ToList()[0];
             // This mirrors btnUp_Click. Moving the entry at 2 down gives it 3 and gives the row
             // that was at 3 the value 2. The table is then re-sorted and rebound the same way.
             dr["Orden"] = ordenModificar + 1;
             drSelected["Orden"] = ordenModificar;
-            var dvOrden = dt1.DefaultView;
+            var dvOrden = dt.DefaultView;
             dvOrden.Sort = "Orden";
-            dt1 = dvOrden.ToTable();
-            uwgFlujo.DataSource = dt1;
+            dt = dvOrden.ToTable();
+            uwgFlujo.DataSource = dt;
             uwgFlujo.DataBind();
         }
 
@@ -233,9 +233,9 @@ namespace MdlAutorizaciones.Dialogos
 
         private void CargaRamosPorNivel()
         {
-            var dss = _traerFiltrado("SOL_SEGURO_RAMOS_C_TODO", _acceso.Empresa, _acceso.Metodo,
+            var dsRamos = _traerFiltrado("SOL_SEGURO_RAMOS_C_TODO", _acceso.Empresa, _acceso.Metodo,
                 null, null, null, null, 'A');
-            var dt = dss.Tables[0];
+            var dt = dsRamos.Tables[0];
             cmbRamos.DataSource = dt;
             cmbRamos.DisplayMember = "titulo";
             cmbRamos.ValueMember = "id";
@@ -288,15 +288,15 @@ namespace MdlAutorizaciones.Dialogos
                 uwgFlujo.PerformAction(UltraGridAction.ExitEditMode);
                 var idRamo = int.Parse(cmbRamos.Value.ToString());
                 var idDoc = int.Parse(cmbDocumentos.Value.ToString());
-                var sbSql = new StringBuilder();
-                sbSql.Append("<INSTRUCCION>");
-                sbSql.Append("<FILTROS>");
-                sbSql.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
-                sbSql.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
-                sbSql.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
-                sbSql.Append("<ID_RAMO>" + idRamo + "</ID_RAMO>");
-                sbSql.Append("<ID_DOCUMENTO>" + idDoc + "</ID_DOCUMENTO>");
-                sbSql.Append("</FILTROS>");
+                var xml = new StringBuilder();
+                xml.Append("<INSTRUCCION>");
+                xml.Append("<FILTROS>");
+                xml.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
+                xml.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
+                xml.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
+                xml.Append("<ID_RAMO>" + idRamo + "</ID_RAMO>");
+                xml.Append("<ID_DOCUMENTO>" + idDoc + "</ID_DOCUMENTO>");
+                xml.Append("</FILTROS>");
 
                 #region Detalle
 
@@ -312,20 +312,20 @@ namespace MdlAutorizaciones.Dialogos
                             idDoc = uwgRow.Cells["IdDoc"].Value
                         }))
                 {
-                    sbSql.Append("<EXCLUSIONES>");
-                    sbSql.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
-                    sbSql.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
-                    sbSql.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
-                    sbSql.Append("<ID_RAMO>" + drDetalle.idRamo + "</ID_RAMO>");
-                    sbSql.Append("<ID_DOCUMENTO>" + drDetalle.idDoc + "</ID_DOCUMENTO>");
-                    sbSql.Append("<ID_PERFIL>" + drDetalle.id + "</ID_PERFIL>");
-                    sbSql.Append("<ID_ORDEN>" + drDetalle.orden + "</ID_ORDEN>");
-                    sbSql.Append("</EXCLUSIONES>");
+                    xml.Append("<EXCLUSIONES>");
+                    xml.Append("<CIA_ID>" + _acceso.Empresa + "</CIA_ID>");
+                    xml.Append("<SUCURSAL>" + _acceso.Metodo + "</SUCURSAL>");
+                    xml.Append("<ID_PROCESO>" + _idProceso + "</ID_PROCESO>");
+                    xml.Append("<ID_RAMO>" + drDetalle.idRamo + "</ID_RAMO>");
+                    xml.Append("<ID_DOCUMENTO>" + drDetalle.idDoc + "</ID_DOCUMENTO>");
+                    xml.Append("<ID_PERFIL>" + drDetalle.id + "</ID_PERFIL>");
+                    xml.Append("<ID_ORDEN>" + drDetalle.orden + "</ID_ORDEN>");
+                    xml.Append("</EXCLUSIONES>");
                 }
                 #endregion
-                sbSql.Append("</INSTRUCCION>");
+                xml.Append("</INSTRUCCION>");
 
-                var ds = _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", sbSql.ToString());
+                var ds = _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", xml.ToString());
 
                 MessageBox.Show("Datos Guardados con Exito", "Mensaje del Sistema", MessageBoxButtons.OK,
                     MessageBoxIcon.Asterisk);

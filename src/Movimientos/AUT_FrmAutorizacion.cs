@@ -133,10 +133,10 @@ namespace MdlAutorizaciones.Movimientos
             var ugbGrupos = ultraGrid1.DisplayLayout.Bands[0];
             AparienciaGrid(ugbGrupos);
 
-            ugbGrupos = ultraGrid1.DisplayLayout.Bands[1];
+            var ugbPermisos = ultraGrid1.DisplayLayout.Bands[1];
             ultraGrid1.DisplayLayout.Bands[1].ColHeadersVisible = false;
             ultraGrid1.DisplayLayout.Bands[1].Override.BorderStyleRow = UIElementBorderStyle.Dashed;
-            AparienciaGrid(ugbGrupos);
+            AparienciaGrid(ugbPermisos);
         }
 
         private void ultraGrid1_InitializeRow(object sender, InitializeRowEventArgs e)

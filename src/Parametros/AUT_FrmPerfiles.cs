@@ -113,7 +113,7 @@ namespace MdlAutorizaciones.Parametros
             try
             {
                 if (!Valida()) return;
-                var revisadorTra = new SOL_AUTORIZACION_PERFILES
+                var perfil = new SOL_AUTORIZACION_PERFILES
                 {
                     id = int.Parse(txtId.Text),
                     descripcion = txtNombre.Text,
@@ -129,7 +129,7 @@ namespace MdlAutorizaciones.Parametros
                 // inserted instead of updated. Every column is written from this object, which is
                 // why the insert audit fields are copied back from _perfil; leaving them out would
                 // overwrite them with null.
-                _context.SOL_AUTORIZACION_PERFILES.AddOrUpdate(revisadorTra);
+                _context.SOL_AUTORIZACION_PERFILES.AddOrUpdate(perfil);
                 var guardados = _context.SaveChanges();
                 if (guardados <= 0)
                 {
