@@ -57,7 +57,6 @@ namespace MdlAutorizaciones.Dialogos
             VerBtonNuevo = false;
             VerBtonImprimir = false;
             VerBtonModificar = false;
-            VerBtonModificar = false;
             VerBtonEliminar = false;
             VerBtonIndice = false;
             VerBtonBuscar = false;

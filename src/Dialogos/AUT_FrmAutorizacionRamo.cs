@@ -37,7 +37,6 @@ namespace MdlAutorizaciones.Dialogos
             VerBtonNuevo = true;
             VerBtonImprimir = false;
             VerBtonModificar = false;
-            VerBtonModificar = false;
             VerBtonEliminar = false;
             VerBtonIndice = false;
             VerBtonBuscar = false;

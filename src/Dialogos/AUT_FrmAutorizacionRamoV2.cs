@@ -44,7 +44,7 @@ namespace MdlAutorizaciones.Dialogos
             _idProceso = idProceso;
             InitializeComponent();
             // The base form's toolbar buttons other than save are hidden on this screen.
-            VerBtonNuevo = VerBtonImprimir = VerBtonModificar = VerBtonModificar = VerBtonEliminar = false;
+            VerBtonNuevo = VerBtonImprimir = VerBtonModificar = VerBtonEliminar = false;
             VerBtonIndice = false;
             VerBtonBuscar = false;
         }
@@ -325,7 +325,7 @@ namespace MdlAutorizaciones.Dialogos
                 #endregion
                 xml.Append("</INSTRUCCION>");
 
-                var ds = _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", xml.ToString());
+                _traerFiltrado("SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR", xml.ToString());
 
                 MessageBox.Show("Datos Guardados con Exito", "Mensaje del Sistema", MessageBoxButtons.OK,
                     MessageBoxIcon.Asterisk);

@@ -127,8 +127,7 @@ namespace MdlAutorizaciones.Movimientos
             // again on every rebind from Consultar; the previous one is disposed first.
             if (e.Layout.Grid.CalcManager != null)
                 e.Layout.Grid.CalcManager.Dispose();
-            var calcManager = new UltraCalcManager(Container);
-            e.Layout.Grid.CalcManager = calcManager;
+            e.Layout.Grid.CalcManager = new UltraCalcManager(Container);
 
             var ugbGrupos = ultraGrid1.DisplayLayout.Bands[0];
             AparienciaGrid(ugbGrupos);
