@@ -96,7 +96,8 @@ CREATE TABLE SOL_AUTORIZACION_REQUERIMIENTOS (
 ) ENGINE=InnoDB;
 
 -- Approval chains: the ordered profiles of a company, branch, process, line and document.
--- J4 stores module and option codes in id_ramo/id_documento, so these two have no foreign key.
+-- The flow per module and option stores module and option codes in id_ramo/id_documento, so
+-- these two have no foreign key.
 CREATE TABLE SOL_AUTORIZACION_FLUJO (
   ciaId        VARCHAR(50) NOT NULL,
   sucursal     BIGINT      NOT NULL,

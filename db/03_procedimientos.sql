@@ -7,7 +7,7 @@
 
 DELIMITER //
 
--- J1: the requests still pending (estado NULL) for that approver in that company and branch.
+-- The requests still pending (estado NULL) for that approver in that company and branch.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_AUTORIZACION_C //
 CREATE PROCEDURE SOL_SEGURO_AUTORIZACION_C(
   IN p_cia      VARCHAR(50),
@@ -39,7 +39,7 @@ BEGIN
    ORDER BY r.ramoId, r.poliza, r.anexo, r.num_reclamo, r.ejercicio, r.id_requerimiento;
 END //
 
--- J1 save: stores one decision. 'A' approved, 'N' denied; NULL or blank (the form's "NINGUNO")
+-- Stores one authorization decision. 'A' approved, 'N' denied; NULL or blank (the form's "NINGUNO")
 -- put the request back to pending.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_AUTORIZACION_A //
 CREATE PROCEDURE SOL_SEGURO_AUTORIZACION_A(
@@ -51,9 +51,9 @@ BEGIN
    WHERE id_requerimiento = p_id_requerimiento;
 END //
 
--- J6 (and J4's shape): [0] active profiles, [1] documents, [2] the stored chain of that company,
--- branch, process, line and document ordered by Orden (empty, same columns, when line or document
--- is NULL).
+-- The chain per line and document (and the shape of the flow per module and option): [0] active
+-- profiles, [1] documents, [2] the stored chain of that company, branch, process, line and
+-- document ordered by Orden (empty, same columns, when line or document is NULL).
 DROP PROCEDURE IF EXISTS SOL_SEGURO_AUTORIZACION_RAMOS_C //
 CREATE PROCEDURE SOL_SEGURO_AUTORIZACION_RAMOS_C(
   IN p_cia       VARCHAR(50),
@@ -86,7 +86,7 @@ BEGIN
    ORDER BY f.orden;
 END //
 
--- J5: four tables.
+-- The line matrix: four tables.
 -- [0] the company's active lines (id, titulo) plus one column per row of [1], named by its
 --     descripcion, 'X' where the requirement (cia, sucursal, proceso, line, nivel = id_perfil)
 --     is stored, else NULL;
@@ -203,13 +203,13 @@ BEGIN
                                  tmp_aut_documentos, tmp_aut_exclusiones;
 END //
 
--- J4, J5, J6 save. The XML is read with ExtractValue.
--- With <FILTROS> (J4, J6): deletes the chain of FILTROS' CIA_ID, SUCURSAL, ID_PROCESO, ID_RAMO,
---   ID_DOCUMENTO and inserts one row per <EXCLUSIONES> (ID_PERFIL, ID_ORDEN, with the entry's own
---   ID_RAMO/ID_DOCUMENTO).
--- Without it (J5): replaces the requirements of each company, branch and process named in a <RAMOS>
---   element by the <RAMOS> elements, and the exclusions of each company and branch named in an
---   <EXCLUSIONES> element by the <EXCLUSIONES> elements.
+-- Saves the flows, chains and line matrix. The XML is read with ExtractValue.
+-- With <FILTROS> (a flow or chain): deletes the chain of FILTROS' CIA_ID, SUCURSAL, ID_PROCESO,
+--   ID_RAMO, ID_DOCUMENTO and inserts one row per <EXCLUSIONES> (ID_PERFIL, ID_ORDEN, with the
+--   entry's own ID_RAMO/ID_DOCUMENTO).
+-- Without it (the line matrix): replaces the requirements of each company, branch and process
+--   named in a <RAMOS> element by the <RAMOS> elements, and the exclusions of each company and
+--   branch named in an <EXCLUSIONES> element by the <EXCLUSIONES> elements.
 -- All or nothing: runs in its own transaction when the caller has none open.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR //
 CREATE PROCEDURE SOL_SEGURO_AUTORIZACION_RAMOS_GUARDAR(
@@ -247,7 +247,7 @@ BEGIN
   END IF;
 
   IF ExtractValue(p_xml, 'count(/INSTRUCCION/FILTROS)') > 0 THEN
-    -- J4, J6: one chain
+    -- One chain
     SET v_cia     = ExtractValue(p_xml, '/INSTRUCCION/FILTROS/CIA_ID');
     SET v_suc     = ExtractValue(p_xml, '/INSTRUCCION/FILTROS/SUCURSAL');
     SET v_proceso = ExtractValue(p_xml, '/INSTRUCCION/FILTROS/ID_PROCESO');
@@ -273,7 +273,7 @@ BEGIN
       SET i = i + 1;
     END WHILE;
   ELSE
-    -- J5: line requirements. First clear every company, branch and process named, then insert.
+    -- Line requirements. First clear every company, branch and process named, then insert.
     SET n = ExtractValue(p_xml, 'count(/INSTRUCCION/RAMOS)');
     SET i = 1;
     WHILE i <= n DO
@@ -300,7 +300,7 @@ BEGIN
       SET i = i + 1;
     END WHILE;
 
-    -- J5: line/document exclusions. First clear every company and branch named, then insert.
+    -- Line/document exclusions. First clear every company and branch named, then insert.
     SET n = ExtractValue(p_xml, 'count(/INSTRUCCION/EXCLUSIONES)');
     SET i = 1;
     WHILE i <= n DO
@@ -330,7 +330,7 @@ BEGIN
   END IF;
 END //
 
--- J6: the company's lines (id, titulo) in that state (all states when p_estado is NULL).
+-- The company's lines (id, titulo) in that state (all states when p_estado is NULL).
 -- Parameters 3 to 6 are not used (the form passes NULL).
 DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_C_TODO //
 CREATE PROCEDURE SOL_SEGURO_RAMOS_C_TODO(
@@ -349,7 +349,7 @@ BEGIN
    ORDER BY r.id;
 END //
 
--- J3 search: the options of that company and branch. When p_campo is given (CODIGO, MODULO, OPCION
+-- Search: the options of that company and branch. When p_campo is given (CODIGO, MODULO, OPCION
 -- or ESTADO; also segur_modulo, which the search window offers because it lists every column of the
 -- result) only rows whose that column contains p_valor; p_activos 'True' or '1' keeps only the
 -- active options.

@@ -17,7 +17,7 @@ namespace Tests
                                "VALUES ('01', 1, @p0, 17, @p1, @p2, @p3, 2026, 100, 150, 'CLIENTE', 'VENDEDOR', @p4)", usuario, permiso, ramo, poliza, estado);
         }
 
-        // J1: the user's pending requests in two groups; the first group approved as a whole, one
+        // The user's pending requests in two groups; the first group approved as a whole, one
         // request of the second denied alone (the group turns blank); Guardar stores A, A, N and
         // leaves the untouched request pending.
         [Fact]
@@ -56,7 +56,7 @@ namespace Tests
             }
         }
 
-        // J1: Guardar with nothing changed sends nothing to the Transaction handler.
+        // Guardar with nothing changed sends nothing to the Transaction handler.
         [Fact]
         public void GuardarSinCambiosNoEnviaNada()
         {

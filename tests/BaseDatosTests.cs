@@ -9,7 +9,7 @@ namespace Tests
 {
     public class BaseDatosTests
     {
-        // J7: the catalogues hold exactly the module and permission codes of the code's enums,
+        // The catalogues hold exactly the module and permission codes of the code's enums,
         // each permission under its module.
         [Fact]
         public void LosCatalogosGuardanLosCodigosDeLosEnums()

@@ -27,7 +27,7 @@ namespace Tests
                             proceso, ramo, documento).AsEnumerable().Select(r => r[0]).ToArray();
         }
 
-        // J4: the chain of a module and option: three profiles added, moved up and down, one
+        // The chain of a module and option: three profiles added, moved up and down, one
         // deleted, and saved in the order shown.
         [Fact]
         public void FlujoPorModuloYOpcion()
@@ -63,7 +63,7 @@ namespace Tests
             }
         }
 
-        // J4: Add with no module chosen adds nothing.
+        // Add with no module chosen adds nothing.
         [Fact]
         public void AgregarSinModuloNoAgrega()
         {
@@ -79,7 +79,7 @@ namespace Tests
             }
         }
 
-        // J6: the chain of a line and document: two profiles added, the second moved up, saved;
+        // The chain of a line and document: two profiles added, the second moved up, saved;
         // chosen again, the stored chain comes back in order, and a delete is saved too.
         [Fact]
         public void FlujoPorRamoYDocumento()
@@ -118,7 +118,7 @@ namespace Tests
             }
         }
 
-        // J6: Up on the first entry and Down on the last leave the chain as it is.
+        // Up on the first entry and Down on the last leave the chain as it is.
         [Fact]
         public void SubirElPrimeroYBajarElUltimoNoCambianNada()
         {

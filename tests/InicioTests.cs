@@ -10,7 +10,7 @@ namespace Tests
 {
     public class InicioTests
     {
-        // J8: the host's menu opens each screen as a child of the main window, with no error.
+        // The host's menu opens each screen as a child of the main window, with no error.
         [Fact]
         public void ElMenuAbreCadaPantalla()
         {

@@ -8,7 +8,7 @@ namespace Tests
 {
     public class MatrizTests
     {
-        // J5: a line ticked for a level and a line ticked for a document are saved, and the
+        // A line ticked for a level and a line ticked for a document are saved, and the
         // screen reloads them ticked.
         [Fact]
         public void MarcarNivelYDocumentoPorRamo()

@@ -25,7 +25,7 @@ namespace Tests
             Assert.Empty(Application.OpenForms.OfType<SegurosBusqueda>());
         }
 
-        // J3: two options saved as new, one found by the search window and modified, then
+        // Two options saved as new, one found by the search window and modified, then
         // deleted (its state cleared).
         [Fact]
         public void NuevaBuscarModificarYEliminar()
@@ -65,7 +65,7 @@ namespace Tests
             }
         }
 
-        // J3: with no option loaded, Eliminar is locked, and the form's own check warns and
+        // With no option loaded, Eliminar is locked, and the form's own check warns and
         // deletes nothing.
         [Fact]
         public void EliminarSinOpcionCargada()

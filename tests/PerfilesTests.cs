@@ -11,7 +11,7 @@ namespace Tests
 {
     public class PerfilesTests
     {
-        // J2: a profile inserted from the screen, then picked in the list and modified; the
+        // A profile inserted from the screen, then picked in the list and modified; the
         // insert audit columns stay.
         [Fact]
         public void InsertarYModificarPerfil()
@@ -42,7 +42,7 @@ namespace Tests
             }
         }
 
-        // J2: a stored profile with no state is picked as inactive and can be modified.
+        // A stored profile with no state is picked as inactive and can be modified.
         [Fact]
         public void PerfilSinEstadoSeModifica()
         {
@@ -63,7 +63,7 @@ namespace Tests
             }
         }
 
-        // J2: saving with an empty name warns and stores nothing.
+        // Saving with an empty name warns and stores nothing.
         [Fact]
         public void GuardarSinNombreNoGuarda()
         {
